@@ -159,6 +159,7 @@ namespace soundboard
 			// 
 			this.newBoardToolStripMenuItem.Name = "newBoardToolStripMenuItem";
 			this.newBoardToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+N";
+			this.newBoardToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.N)));
 			this.newBoardToolStripMenuItem.Size = new System.Drawing.Size(155, 22);
 			this.newBoardToolStripMenuItem.Text = "&New";
 			this.newBoardToolStripMenuItem.ToolTipText = "Create a new SoundBoard";
@@ -168,6 +169,7 @@ namespace soundboard
 			// 
 			this.openToolStripMenuItem.Name = "openToolStripMenuItem";
 			this.openToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+O";
+			this.openToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O)));
 			this.openToolStripMenuItem.Size = new System.Drawing.Size(155, 22);
 			this.openToolStripMenuItem.Text = "&Open...";
 			this.openToolStripMenuItem.ToolTipText = "Open a previously saved SoundBoard";
@@ -177,6 +179,7 @@ namespace soundboard
 			// 
 			this.saveToolStripMenuItem.Name = "saveToolStripMenuItem";
 			this.saveToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+S";
+			this.saveToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
 			this.saveToolStripMenuItem.Size = new System.Drawing.Size(155, 22);
 			this.saveToolStripMenuItem.Text = "&Save";
 			this.saveToolStripMenuItem.ToolTipText = "Save the current SoundBoard";
@@ -198,6 +201,7 @@ namespace soundboard
 			// 
 			this.quitToolStripMenuItem.Name = "quitToolStripMenuItem";
 			this.quitToolStripMenuItem.ShortcutKeyDisplayString = "Ctrl+Q";
+			this.quitToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Q)));
 			this.quitToolStripMenuItem.Size = new System.Drawing.Size(155, 22);
 			this.quitToolStripMenuItem.Text = "&Quit";
 			this.quitToolStripMenuItem.ToolTipText = "Quit SoundBoard";

@@ -163,9 +163,10 @@ namespace soundboard
 				if (pages[curpage].filenames[num] != select_file.FileName)
 				{
 					pages[curpage].filenames[num] = select_file.FileName;
-					// Start of the file name after the last backslash, or 0 when there is none
-					// because LastIndexOf returns -1. For "C:\sfx\horn.wav" this gives 7.
-					int lastbackslash = select_file.FileName.LastIndexOf('\\') + 1;
+					// Start of the file name after the last folder separator (a backslash on
+					// Windows), or 0 when there is none because LastIndexOf returns -1. For
+					// "C:\sfx\horn.wav" this gives 7.
+					int lastbackslash = select_file.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1;
 					// Length of the name without extension, measured from the backslash. For
 					// "C:\sfx\horn.wav" the dot is at 11, so the length is 11 - 7 = 4 and the text
 					// is "horn".

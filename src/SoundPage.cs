@@ -52,12 +52,10 @@ namespace soundboard
             repeat = new bool[num_sounds];
             for (short i = 0; i < num_sounds; i++)
             {
-                // Every slot copies the first player's current settings, not its own player's, so
-                // all ten slots start with the same volume, mute and loop values. Changing player
-                // 1 before a page is built changes every slot's default.
-                volumes[i] = wmpbuttons[0].settings.volume;
-                mute[i] = wmpbuttons[0].settings.mute;
-                repeat[i] = wmpbuttons[0].settings.getMode("loop");
+                // Every slot copies its own player's current volume, mute and loop values.
+                volumes[i] = wmpbuttons[i].settings.volume;
+                mute[i] = wmpbuttons[i].settings.mute;
+                repeat[i] = wmpbuttons[i].settings.getMode("loop");
             }
         }
     }

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace soundboard
+{
+	public partial class RenameButton : Form
+	{
+		public RenameButton()
+		{
+			InitializeComponent();
+		}
+	}
+}
