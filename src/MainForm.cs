@@ -86,6 +86,7 @@ namespace soundboard
 		{
 			AboutDialog dialog = new AboutDialog();
 			dialog.ShowDialog();
+			dialog.Dispose();
 		}
 		#endregion
 
@@ -208,7 +209,7 @@ namespace soundboard
 					pages[curpage].buttons[num].Text = rename.buttonName.Text;
 				}
 			}
-
+			rename.Dispose();
 		}
 
 		/// <summary>
@@ -386,6 +387,7 @@ namespace soundboard
 					pages[curpage].title = namedialog.pageName.Text;
 					SetPageTitle(pages[curpage].title);
 			}
+			namedialog.Dispose();
 		}
 
 		/// <summary>
