@@ -133,7 +133,7 @@ namespace soundboard
 			Cursor = Cursors.WaitCursor;
 			SetPageTitle(pages[curpage].title);
 			// Ten slots per page, matching the ten buttons, players and menus on the form.
-			for ( short i = 0; i < 10; ++i )
+			for ( short i = 0; i < SoundPage.num_sounds; ++i )
 			{
 				UpdateButton(i);
 			}
@@ -397,7 +397,7 @@ namespace soundboard
 		/// </summary>
 		private void saveVolumes()
 		{
-			for (short i = 0; i < 10; ++i)
+			for (short i = 0; i < SoundPage.num_sounds; ++i)
 			{
 				if (pages[curpage].filenames[i] != "")
 				{
@@ -450,7 +450,7 @@ namespace soundboard
 		{
 			// stop all players in one click!
 
-			for (short i = 0; i < 10; ++i)
+			for (short i = 0; i < SoundPage.num_sounds; ++i)
 			{
 				// Only the current page's players are stopped. Players are shared across pages, so
 				// this stops every player there is.
