@@ -460,7 +460,7 @@ namespace soundboard
 
 		private delegate bool readfile_func(StreamReader inputfile);
 
-		private void Form1_KeyUp(object sender, KeyEventArgs e)
+		private void MainForm_KeyUp(object sender, KeyEventArgs e)
 		{
 			// this function implements keyboard shortcuts for most of the soundboard functionality
 
