@@ -167,19 +167,19 @@ namespace soundboard
 					// Start of the file name after the last folder separator (a backslash on
 					// Windows), or 0 when there is none because LastIndexOf returns -1. For
 					// "C:\sfx\horn.wav" this gives 7.
-					int lastbackslash = select_file.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1;
+					int namestart = select_file.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1;
 					// Length of the name without extension, measured from the backslash. For
 					// "C:\sfx\horn.wav" the dot is at 11, so the length is 11 - 7 = 4 and the text
 					// is "horn".
-					int lastdot = select_file.FileName.LastIndexOf('.') - lastbackslash;
+					int namelength = select_file.FileName.LastIndexOf('.') - namestart;
 					// No dot, or the only dot sits in a folder name before the file name, so the
 					// rest of the path is used whole.
-					if (lastdot < 0)
+					if (namelength < 0)
 					{
-						lastdot = select_file.FileName.Length - lastbackslash;
+						namelength = select_file.FileName.Length - namestart;
 					}
 
-					pages[curpage].displaystrings[num] = select_file.FileName.Substring(lastbackslash, lastdot);
+					pages[curpage].displaystrings[num] = select_file.FileName.Substring(namestart, namelength);
 
 					// load the file into the player that this button controls
 					UpdateButton(num);
