@@ -440,7 +440,7 @@ namespace soundboard
 					UpdatePage();
 
 					// Only page 0 has nothing before it.
-					PrevPage.Enabled = (curpage == 0 ? false : true);
+					PrevPage.Enabled = (curpage != 0);
 				}
 			}
 		}
@@ -517,7 +517,7 @@ namespace soundboard
 				{
 					// Pause being available is taken to mean the slot is playing. Otherwise the
 					// key starts it, so one key toggles play and pause.
-					if (pages[curpage].wmpbuttons[button_to_check].Ctlcontrols.isAvailable["pause"] == true)
+					if (pages[curpage].wmpbuttons[button_to_check].Ctlcontrols.isAvailable["pause"])
 					{
 						pages[curpage].wmpbuttons[button_to_check].Ctlcontrols.pause();
 					}
